@@ -1,0 +1,11 @@
+// Does the Android runtime's part: loads the app's assembly as the app starts, then reads
+// the Xamarin.Forms.Labs library's ids as the library would, printing each one.
+using System;
+using System.Reflection;
+
+Assembly.Load("MediaPickerSample.Droid");
+foreach (var kind in typeof(Xamarin.Forms.Labs.Droid.Resource).GetNestedTypes()) {
+	foreach (var id in kind.GetFields()) {
+		Console.WriteLine($"{kind.Name}.{id.Name} = 0x{(int)id.GetValue(null):x8}");
+	}
+}
