@@ -1,5 +1,6 @@
 // Does the Android runtime's part: loads the app's assembly as the app starts, then reads
-// the Xamarin.Forms.Labs library's ids as the library would, printing each one.
+// the Xamarin.Forms.Labs library's ids as the library would, printing each one. The first read
+// of each kind runs its static constructor, which starts the app's UpdateIdValues() hand-over.
 using System;
 using System.Reflection;
 
