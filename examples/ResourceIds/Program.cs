@@ -7,6 +7,6 @@ using System.Reflection;
 Assembly.Load("MediaPickerSample.Droid");
 foreach (var kind in typeof(Xamarin.Forms.Labs.Droid.Resource).GetNestedTypes()) {
 	foreach (var id in kind.GetFields()) {
-		Console.WriteLine($"{kind.Name}.{id.Name} = 0x{(int)id.GetValue(null):x8}");
+		Console.WriteLine($"{kind.Name}.{id.Name} = 0x{id.GetValue(null):x8}");
 	}
 }

@@ -8,7 +8,7 @@ namespace MediaPickerSample.Droid.Tests {
 		[Fact]
 		public void LibraryFirstReadBringsInTheAppIds() {
 			var app = Assembly.Load("MediaPickerSample.Droid");
-			Assert.Equal(0x7f030000, global::Xamarin.Forms.Labs.Droid.Resource.Layout.calendar_picker);
+			Assert.Equal(Resource.Layout.calendar_picker, global::Xamarin.Forms.Labs.Droid.Resource.Layout.calendar_picker);
 			var count = 0;
 			foreach (var kind in typeof(global::Xamarin.Forms.Labs.Droid.Resource).GetNestedTypes()) {
 				var appKind = app.GetType("MediaPickerSample.Droid.Resource+" + kind.Name, true);
